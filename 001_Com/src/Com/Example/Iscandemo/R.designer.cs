@@ -12,7 +12,7 @@ namespace Com.Example.Iscandemo {
 	///  Wrapper for the Java resource file com.example.iscandemo.R
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute("com/example/iscandemo/R", DoNotGenerateAcw=true)]
-	public sealed class R : Java.Lang.Object {
+	public sealed unsafe class R : Java.Lang.Object {
 		
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/example/iscandemo/R", typeof (R));
 		
