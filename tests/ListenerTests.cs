@@ -113,5 +113,33 @@ namespace Tests {
 			Assert.IsAssignableFrom<IScanListener> (scanner.Registered);
 			Assert.Equal (1, ScannerDevice.ListenerCount);
 		}
+
+		[Fact]
+		public void EachScanHandlerGetsTheBarcodeAndRemovingTheLastUnregisters ()
+		{
+			var scanner = new IScanInterface (new Context ());
+			var got = new List<(string, object, ScanEventArgs)> ();
+			EventHandler<ScanEventArgs> first = (sender, e) => got.Add (("first", sender, e));
+			EventHandler<ScanEventArgs> second = (sender, e) => got.Add (("second", sender, e));
+			scanner.Scan += first;
+			scanner.Scan += second;
+			Assert.Equal (1, ScannerDevice.ListenerCount);
+			scanner.Open ();
+
+			ScannerDevice.Present ("4006381333931", 1, 2, 3, "EAN-13");
+			scanner.Scan_start ();
+			Assert.Equal (new[] { "first", "second" }, got.ConvertAll (g => g.Item1));
+			Assert.All (got, g => Assert.Same (scanner, g.Item2));
+			var e = got [0].Item3;
+			Assert.Equal (new object[] { "4006381333931", 1, 2L, 3L, "EAN-13" }, new object[] { e.P0, e.P1, e.P2, e.P3, e.P4 });
+
+			scanner.Scan -= first;
+			Assert.Equal (1, ScannerDevice.ListenerCount);
+			scanner.Scan -= second;
+			Assert.Equal (0, ScannerDevice.ListenerCount);
+			ScannerDevice.Present ("9780201379624", 4, 5, 6, "ISBN");
+			scanner.Scan_start ();
+			Assert.Equal (2, got.Count);
+		}
 	}
 }

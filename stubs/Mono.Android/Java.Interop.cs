@@ -1,5 +1,5 @@
 // Stand-in for Android's runtime (Mono.Android, namespace Java.Interop): the peer members through
-// which bindings reach Java, and the type registrations. Calls land on the stand-in JVM (Jvm.cs).
+// which bindings reach Java, the type registrations and the listener events' helper. Calls land on the stand-in JVM (Jvm.cs).
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -120,6 +120,33 @@ namespace Java.Interop {
 		{
 			if (started.Add (assembly))
 				assembly.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages")?.Invoke (null, null);
+		}
+	}
+
+	/// <summary>Joins a listener event's handlers to one implementor, registered while it has any.</summary>
+	public static class EventHelper {
+
+		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+			where TImplementor : global::Java.Lang.Object, TInterface
+		{
+			if (implementor?.Target is not TImplementor impl) {
+				impl = creator ();
+				implementor = new WeakReference (impl, true);
+				setListener (impl);
+			}
+			add (impl);
+		}
+
+		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+			where TImplementor : global::Java.Lang.Object, TInterface
+		{
+			if (implementor?.Target is not TImplementor impl)
+				return;
+			remove (impl);
+			if (empty (impl)) {
+				unsetListener (impl);
+				implementor = null;
+			}
 		}
 	}
 }

@@ -746,5 +746,36 @@ namespace Com.Example.Iscandemo
 			}
 		}
 
+#region "Event implementation for Android.OS.IScanListener"
+
+		/// <summary>
+		/// Adding the first handler registers one IScanListenerImplementor with the scanner;
+		/// removing the last one unregisters it.
+		/// </summary>
+		public event EventHandler<global::Android.OS.ScanEventArgs> Scan {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Android.OS.IScanListener, global::Android.OS.IScanListenerImplementor>(
+						ref weak_implementor_RegisterScan,
+						__CreateIScanListenerImplementor,
+						RegisterScan,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Android.OS.IScanListener, global::Android.OS.IScanListenerImplementor>(
+						ref weak_implementor_RegisterScan,
+						global::Android.OS.IScanListenerImplementor.__IsEmpty,
+						__v => UnregisterScan (__v),
+						__h => __h.Handler -= value);
+			}
+		}
+
+		WeakReference weak_implementor_RegisterScan;
+
+		global::Android.OS.IScanListenerImplementor __CreateIScanListenerImplementor ()
+		{
+			return new global::Android.OS.IScanListenerImplementor (this);
+		}
+
+#endregion
 	}
 }
