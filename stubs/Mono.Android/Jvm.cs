@@ -13,10 +13,7 @@ namespace StandIn {
 	public class JavaException : Exception {
 		public JavaException (string javaClass, string message) : base (javaClass.Replace ('/', '.') + ": " + message)
 		{
-			JavaClass = javaClass;
 		}
-
-		public string JavaClass { get; }
 	}
 
 	public class JavaObject {
