@@ -158,7 +158,7 @@ namespace StandIn {
 
 		/// <summary>
 		/// A wrapper's method for a registered managed method: resolves the connector
-		/// "Get…Handler[:Type, Assembly]" and calls the delegate it gives with (jnienv, this,
+		/// "Get…Handler[:Type, Assembly]" once, and calls the delegate it gives with (jnienv, this,
 		/// arguments), objects passed as local references released after the call.
 		/// </summary>
 		static void Connect (JavaClass wrapper, MethodInfo registered)
@@ -168,9 +168,8 @@ namespace StandIn {
 				return;
 			var connector = register.Connector.Split (':', 2);
 			var type = connector.Length > 1 ? Type.GetType (connector [1], true) : registered.DeclaringType;
-			var getHandler = type.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+			var handler = (Delegate) type.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
 			wrapper.Method (register.Name, register.Signature, (self, args) => {
-				var handler = (Delegate) getHandler.Invoke (null, null);
 				var locals = new List<IntPtr> { NewRef (self, false) };
 				var values = new List<object> { env, locals [0] };
 				foreach (var arg in args)
@@ -214,9 +213,12 @@ namespace StandIn {
 		internal static IntPtr MethodId (JavaClass @class, string name, string signature)
 		{
 			var method = @class.Lookup (name + signature) ?? throw new JavaException ("java/lang/NoSuchMethodError", $"{@class.Name}.{name}{signature}");
-			if (!methodIds.Contains (method))
+			int index = methodIds.IndexOf (method);
+			if (index < 0) {
+				index = methodIds.Count;
 				methodIds.Add (method);
-			return new IntPtr (methodIds.IndexOf (method) + 1);
+			}
+			return new IntPtr (index + 1);
 		}
 
 		internal static JavaMethod Method (IntPtr id) => methodIds [(int) id - 1];
