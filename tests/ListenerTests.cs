@@ -75,6 +75,13 @@ namespace Tests {
 			scanner.UnregisterScan (listener);
 			scanner.Scan_start ();
 			Assert.Equal (2, listener.Got.Count);
+
+			// Disposed while Java still holds it: Java's call activates its own type again from the
+			// handle, which this listener has no constructor for, and fails instead of looping.
+			scanner.RegisterScan (listener);
+			listener.Dispose ();
+			ScannerDevice.Present ("96385074", 7, 8, 9, "EAN-8");
+			Assert.Throws<MissingMethodException> (() => scanner.Scan_start ());
 		}
 
 		[Fact]

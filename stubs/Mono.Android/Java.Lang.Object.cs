@@ -42,7 +42,7 @@ namespace Java.Lang {
 			Jvm.Object (Handle).Peer = this;
 		}
 
-		/// <summary>The bound peer, or a new wrapper: the mapped type, T, or an interface's invoker.</summary>
+		/// <summary>The bound peer, or a new wrapper: a callable wrapper's managed type, the mapped type, T, or an interface's invoker.</summary>
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 		{
 			if (handle == IntPtr.Zero)
@@ -50,7 +50,7 @@ namespace Java.Lang {
 			var target = Jvm.Object (handle);
 			object peer = target.Peer;
 			if (peer == null) {
-				var type = TypeManager.GetJavaToManagedType (target.Class.Name) ?? typeof (T);
+				var type = target.Class.Managed ?? TypeManager.GetJavaToManagedType (target.Class.Name) ?? typeof (T);
 				if (type.IsInterface)
 					type = type.Assembly.GetType (type.GetCustomAttribute<RegisterAttribute> ().Connector, true);
 				peer = Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions,

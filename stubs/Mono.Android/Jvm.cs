@@ -56,8 +56,9 @@ namespace StandIn {
 		public string Name { get; }
 		internal JavaClass Super { get; }
 		internal JavaClass[] Interfaces { get; }
-		/// <summary>A Java callable wrapper, made for a managed type.</summary>
-		internal bool IsWrapper { get; init; }
+		/// <summary>The managed type that a Java callable wrapper is made for; null for a Java class.</summary>
+		internal Type Managed { get; init; }
+		internal bool IsWrapper => Managed != null;
 
 		public override JavaClass Class => Jvm.FindClass ("java/lang/Class");
 
@@ -147,7 +148,7 @@ namespace StandIn {
 			if (register != null && register.DoNotGenerateAcw)
 				throw new JavaException ("java/lang/NoClassDefFoundError", name);
 			var interfaces = type.GetInterfaces ().Where (i => i.IsDefined (typeof (RegisterAttribute), false)).ToArray ();
-			var wrapper = new JavaClass (name, ClassFor (type.BaseType), interfaces.Select (ClassFor).ToArray ()) { IsWrapper = true };
+			var wrapper = new JavaClass (name, ClassFor (type.BaseType), interfaces.Select (ClassFor).ToArray ()) { Managed = type };
 			foreach (var method in type.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				if (method.GetBaseDefinition () != method)
 					Connect (wrapper, method.GetBaseDefinition ());
