@@ -13,7 +13,6 @@ namespace StandIn {
 		internal static readonly List<JavaObject> Listeners = new ();
 
 		public static bool IsOpen { get; internal set; }
-		public static bool Scanning { get; internal set; }
 		/// <summary>Each setting under its Java method's name, with the values it got.</summary>
 		public static Dictionary<string, object[]> Settings { get; } = new ();
 		public static int ListenerCount => Listeners.Count;
@@ -24,7 +23,7 @@ namespace StandIn {
 		/// <summary>A fresh device: closed, no settings, listeners or barcodes.</summary>
 		public static void Reset ()
 		{
-			IsOpen = Scanning = false;
+			IsOpen = false;
 			Settings.Clear ();
 			Listeners.Clear ();
 			barcodes.Clear ();
@@ -32,10 +31,7 @@ namespace StandIn {
 
 		internal static void Scan ()
 		{
-			if (!IsOpen)
-				return;
-			Scanning = true;
-			if (barcodes.Count == 0)
+			if (!IsOpen || barcodes.Count == 0)
 				return;
 			var barcode = barcodes.Dequeue ();
 			var args = new object[] { new JavaString ((string) barcode [0]), barcode [1], barcode [2], barcode [3], new JavaString ((string) barcode [4]) };
@@ -71,10 +67,10 @@ namespace StandIn {
 			var scanner = Jvm.Define (Package + "iScanInterface", @object)
 				.Method ("<init>", "(Landroid/content/Context;)V", (self, args) => self.Fields ["context"] = args [0])
 				.Method ("open", "()V", (self, args) => ScannerDevice.IsOpen = true)
-				.Method ("close", "()V", (self, args) => ScannerDevice.IsOpen = ScannerDevice.Scanning = false)
+				.Method ("close", "()V", (self, args) => ScannerDevice.IsOpen = false)
 				.Method ("resetScan", "()V", (self, args) => ScannerDevice.Settings.Clear ())
 				.Method ("scan_start", "()V", (self, args) => ScannerDevice.Scan ())
-				.Method ("scan_stop", "()V", (self, args) => ScannerDevice.Scanning = false)
+				.Method ("scan_stop", "()V", nothing)
 				.Method ("registerScan", "(Landroid/os/IScanListener;)V", (self, args) => {
 					if (!ScannerDevice.Listeners.Contains ((JavaObject) args [0]))
 						ScannerDevice.Listeners.Add ((JavaObject) args [0]);
