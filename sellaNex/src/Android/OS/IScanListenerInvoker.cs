@@ -68,7 +68,7 @@ namespace Android.OS
 		public IScanListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer) {
 			// A local reference is valid only within the current JNI call. The class is promoted
 			// to a global reference, and the local one is freed at once.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -109,7 +109,7 @@ namespace Android.OS
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (native_p4);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_onScanResults_Ljava_lang_String_IJJLjava_lang_String_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onScanResults_Ljava_lang_String_IJJLjava_lang_String_, __args);
 			// The string references are freed so repeated calls don't fill the local reference
 			// table.
 			JNIEnv.DeleteLocalRef (native_p0);

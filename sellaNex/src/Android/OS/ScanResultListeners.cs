@@ -98,7 +98,7 @@ namespace Android.OS
 		{
 			// Finishes building the Java instance created in the base call. The sender is stored
 			// only after this.
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

@@ -58,7 +58,7 @@ namespace Com.Example.Iscandemo {
 				return;
 			
 			try {
-				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 				// FinishCreateInstance runs the Java constructor on the reference set here, so
 				// this step must come first.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -69,7 +69,7 @@ namespace Com.Example.Iscandemo {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.example.iscandemo']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[Register ("DEBUG")]
-		public const bool Debug = (bool) true;
+		public const bool Debug = true;
 
 			}
 }

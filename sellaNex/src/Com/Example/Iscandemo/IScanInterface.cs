@@ -66,19 +66,19 @@ namespace Com.Example.Iscandemo
 			// subclass, and the runtime is attaching this managed peer to it. Creating a second
 			// Java instance would leave one of the two without a partner, so the constructor
 			// stops.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null context is sent to Java as null; what happens then is decided by the Java
 				// constructor.
-				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
 				// For this exact type the Java object is built in one step. For a managed subclass
 				// it is only allocated here, and its Java constructor runs in
 				// FinishCreateInstance. SetHandle must therefore sit between the two calls, so
 				// that callbacks made during construction can reach this peer.
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				// TransferLocalRef hands the local reference to the peer, which replaces it with a
 				// global one. The local reference must not be deleted separately afterwards.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

@@ -45,9 +45,9 @@ namespace Com.Example.Iscandemo {
 		[Register (".ctor", "()V", "")]
 		public R () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
-			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		}
@@ -86,9 +86,9 @@ namespace Com.Example.Iscandemo {
 			[Register (".ctor", "()V", "")]
 			public Attr () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -136,9 +136,9 @@ namespace Com.Example.Iscandemo {
 			[Register (".ctor", "()V", "")]
 			public Dimen () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -182,9 +182,9 @@ namespace Com.Example.Iscandemo {
 			[Register (".ctor", "()V", "")]
 			public Drawable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -236,9 +236,9 @@ namespace Com.Example.Iscandemo {
 			[Register (".ctor", "()V", "")]
 			public Id () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -282,9 +282,9 @@ namespace Com.Example.Iscandemo {
 			[Register (".ctor", "()V", "")]
 			public Layout () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -328,9 +328,9 @@ namespace Com.Example.Iscandemo {
 			[Register (".ctor", "()V", "")]
 			public Menu () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -382,9 +382,9 @@ namespace Com.Example.Iscandemo {
 			[Register (".ctor", "()V", "")]
 			public String () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
@@ -432,9 +432,9 @@ namespace Com.Example.Iscandemo {
 			[Register (".ctor", "()V", "")]
 			public Style () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
-				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				if (Handle != IntPtr.Zero)
 					return;
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			}
